@@ -1,4 +1,5 @@
-using MELRERO.Input.Domain.InputMemorySystem;
+using ST.Input.Domain.InputMemorySystem;
+using ST.Input.SubComponents;
 
 namespace MELRERO.Input.SubComponents
 {

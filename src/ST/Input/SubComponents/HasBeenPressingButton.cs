@@ -5,11 +5,8 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using UniRx;
-using UniRx.InternalUtil;
 using ST.Input.Domain.UseCase;
-using ST.Input.Domain.UseCase.Predicate.Modifier.Filter;
 using Zenject;
 
 namespace ST.Input.SubComponents;

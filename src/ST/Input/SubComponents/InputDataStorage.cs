@@ -2,7 +2,6 @@ using UnityEngine.InputSystem;
 using Il2CppInterop.Runtime;
 using System;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 
 namespace ST.Input.SubComponents
 {

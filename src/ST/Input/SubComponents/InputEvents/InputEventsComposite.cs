@@ -62,6 +62,16 @@ namespace ST.Input.SubComponents.InputEvents
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        [CallerCount(0)]
+        public unsafe InputEventsComposite(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<IInputEvents> inputEvents)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputEventsComposite>.NativeClassPtr))
+        {
+            nint* args = stackalloc nint[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(inputEvents);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_IInputEvents_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         /// <summary>
         /// Copies the managed array into a native reference array, which serves as the sequence for
         /// the constructor above; no arguments yields an empty bundle.
