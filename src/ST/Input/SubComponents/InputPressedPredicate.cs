@@ -29,6 +29,18 @@ public class InputPressedPredicate : Il2CppSystem.Object
 
 	private static readonly nint NativeMethodInfoPtr___ctor_b__3_3_Private_Void_Unit_0;
 
+	[CallerCount(0)]
+	public unsafe InputPressedPredicate(float seconds, RawInputMemory inputMemory) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputPressedPredicate>.NativeClassPtr))
+	{
+		nint exception;
+		// The float is a value type, so its slot holds a pointer to the value.
+		nint* ptr = stackalloc nint[2];
+		*ptr = (nint)(&seconds);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(inputMemory);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Single_RawInputMemory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 26396, RefRangeEnd = 26397, XrefRangeStart = 26396, XrefRangeEnd = 26397, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe bool Test()

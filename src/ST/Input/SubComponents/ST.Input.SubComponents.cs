@@ -24,6 +24,20 @@ namespace ST.Input.SubComponents
 
         private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 
+        [CallerCount(0)]
+        public unsafe ShortInputReleasedPredicate(Il2CppSystem.TimeSpan timeSpan, Il2CppSystem.TimeSpan timeout, ST.Input.Domain.InputMemorySystem.RawInputMemory memory)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShortInputReleasedPredicate>.NativeClassPtr))
+        {
+            IntPtr intPtr = default(IntPtr);
+            // The two TimeSpans are value types, so their slots hold pointers to the values.
+            IntPtr* intPtr2 = stackalloc IntPtr[3];
+            *intPtr2 = (IntPtr)(&timeSpan);
+            intPtr2[1] = (IntPtr)(&timeout);
+            intPtr2[2] = IL2CPP.Il2CppObjectBaseToPtr(memory);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TimeSpan_TimeSpan_RawInputMemory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
         [CallerCount(2)]
         [CachedScanResults(RefRangeStart = 36780, RefRangeEnd = 36782, XrefRangeStart = 36780, XrefRangeEnd = 36782, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool Test()
