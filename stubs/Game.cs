@@ -19,6 +19,27 @@ namespace StandIn
         [FieldOffset(8)] public long Ticks;
     }
 
+    internal sealed class SubscriptionState
+    {
+        private Action undo;
+
+        public SubscriptionState(Action undo) { this.undo = undo; }
+
+        public void Dispose()
+        {
+            Action run = undo;
+            undo = null;
+            run?.Invoke();
+        }
+    }
+
+    internal sealed class MemoryState
+    {
+        public bool Pressed;
+        public long LastPush;
+        public readonly List<Action<IntPtr>> Observers = new List<Action<IntPtr>>();
+    }
+
     internal sealed class ControllerListState
     {
         public bool Active;
@@ -29,7 +50,7 @@ namespace StandIn
     internal static unsafe class Game
     {
         public static readonly NativeClass String, Exception, TimeoutException, Array, Boolean, Unit, TimeInterval, CallbackContext;
-        public static readonly NativeClass DiContainer, SimpleInputControllerList, Decorator;
+        public static readonly NativeClass DiContainer, SimpleInputControllerList, Decorator, Subscription, RawInputMemory;
 
         static Game()
         {
@@ -48,6 +69,9 @@ namespace StandIn
                 .Method(0, "Deactivate", (self, args) => { Native.State<ControllerListState>(self).Active = false; })
                 .Method(0, "CallHeldButtonEvent", (self, args) => { Native.State<ControllerListState>(self).Held++; })
                 .Method(0, "CallReleasedButtonEvent", (self, args) => { Native.State<ControllerListState>(self).Released++; });
+            Subscription = Native.Define("UniRx.dll", "UniRx", "Subscription")
+                .Method(0, "Dispose", (self, args) => { Native.State<SubscriptionState>(self).Dispose(); });
+            RawInputMemory = Native.Define("ST.Input.Domain.dll", "ST.Input.Domain.InputMemorySystem", "RawInputMemory");
             SubComponentNatives.Define();
         }
 
@@ -60,6 +84,33 @@ namespace StandIn
         public static string Message(IntPtr exception) => Native.State<string>(exception);
 
         public static IntPtr NewArray(IEnumerable<IntPtr> elements) => Native.New(Array, elements.ToArray());
+
+        public static IntPtr Box(bool value) => Native.Box(Boolean, value);
+
+        public static bool Bool(IntPtr boxed) => *(bool*)Native.Unbox(boxed);
+
+        public static IntPtr NewUnit() => Native.Box(Unit, new UniRx.Unit());
+
+        public static IntervalData* Interval(IntPtr boxed) => (IntervalData*)Native.Unbox(boxed);
+
+        public static IntPtr NewSubscription(Action undo) => Native.New(Subscription, new SubscriptionState(undo));
+
+        /// <summary>Each push hands the observer a boxed TimeInterval: previous, current and the time since the last push.</summary>
+        public static IntPtr Subscribe(IntPtr memory, Action<IntPtr> observer)
+        {
+            var state = Native.State<MemoryState>(memory);
+            state.Observers.Add(observer);
+            return NewSubscription(() => state.Observers.Remove(observer));
+        }
+
+        public static void Push(IntPtr memory, bool pressed, long ticks)
+        {
+            var state = Native.State<MemoryState>(memory);
+            IntPtr interval = Native.Box(TimeInterval, new IntervalData { Previous = state.Pressed, Current = pressed, Ticks = ticks - state.LastPush });
+            state.Pressed = pressed;
+            state.LastPush = ticks;
+            foreach (var observer in state.Observers.ToArray()) observer(interval);
+        }
 
         public static IntPtr[] Elements(IntPtr array) => Native.State<IntPtr[]>(array);
     }

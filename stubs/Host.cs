@@ -2,13 +2,26 @@
 // game's collaborator objects and drives them as the game would, and reads back what reached them.
 using System;
 using System.Collections.Generic;
+using ST.Input.Domain.InputMemorySystem;
 using ST.Input.Domain.UseCase;
+using UniRx;
 using Zenject;
 
 namespace StandIn
 {
     public static class Host
     {
+        public static RawInputMemory NewRawInputMemory() => new RawInputMemory(Native.New(Game.RawInputMemory, new MemoryState()));
+
+        /// <summary>The device reports the button pressed or released at a time since the start.</summary>
+        public static void Push(RawInputMemory memory, bool pressed, TimeSpan at) => Game.Push(memory.Pointer, pressed, at.Ticks);
+
+        public static TimeInterval<Pair<bool>> NewTimeInterval(bool previous, bool current, TimeSpan interval) =>
+            new TimeInterval<Pair<bool>>(Native.Box(Game.TimeInterval, new IntervalData { Previous = previous, Current = current, Ticks = interval.Ticks }));
+
+        public static Il2CppSystem.TimeoutException NewTimeoutException() =>
+            new Il2CppSystem.TimeoutException(Native.New(Game.TimeoutException, "The operation has timed out."));
+
         public static DiContainer NewDiContainer() => new DiContainer(Native.New(Game.DiContainer, new Dictionary<string, IntPtr>()));
 
         public static SimpleInputControllerList NewSimpleInputControllerList() =>

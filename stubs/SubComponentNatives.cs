@@ -13,6 +13,77 @@ namespace StandIn
         internal static void Define()
         {
             DefineInputEvents();
+            DefinePredicates();
+        }
+
+        private static NativeClass pressingPredicate, shortInputReleasedPredicate;
+
+        private static NativeClass Lambdas(NativeClass declaringClass, int token, params string[] statics)
+        {
+            NativeClass lambdas = declaringClass.Nested("<>c").Statics(statics).Method(token, ".ctor", (self, args) => { });
+            lambdas.Initializer = () => lambdas.FindField("<>9").StaticValue = Native.Construct(lambdas);
+            return lambdas;
+        }
+
+        private static void DefinePredicates()
+        {
+            const string Namespace = "ST.Input.SubComponents";
+            pressingPredicate = Native.Define(Assembly, Namespace, "InputPressingPredicate", "_disposable", "_isPressing")
+                .Method(100663341, ".ctor", (self, args) =>
+                {
+                    *Native.Slot(self, "_disposable") = Game.Subscribe(args[0], x => Native.Call(self, "<.ctor>b__2_0", (IntPtr)(&Game.Interval(x)->Current)));
+                })
+                .Method(100663342, "Test", (self, args) => Game.Box(*(bool*)Native.Slot(self, "_isPressing")))
+                .Method(100663343, "Dispose", (self, args) => Native.Call(*Native.Slot(self, "_disposable"), "Dispose"))
+                .Method(100663344, "<.ctor>b__2_0", (self, args) => { *(bool*)Native.Slot(self, "_isPressing") = *(bool*)args[0]; });
+
+            // The seconds are kept by no field, and no timer runs.
+            NativeClass pressed = Native.Define(Assembly, Namespace, "InputPressedPredicate", "_memory", "_canPress", "_disposable")
+                .Method(100663331, ".ctor", (self, args) =>
+                {
+                    *Native.Slot(self, "_memory") = args[1];
+                    *Native.Slot(self, "_disposable") = Game.Subscribe(args[1], x =>
+                    {
+                        if (Game.Interval(x)->Current) Native.Call(self, "<.ctor>b__3_3", Native.Unbox(Game.NewUnit()));
+                    });
+                })
+                .Method(100663332, "Test", (self, args) => Game.Box(*(bool*)Native.Slot(self, "_canPress")))
+                .Method(100663333, "ConsumePress", (self, args) => { *(bool*)Native.Slot(self, "_canPress") = false; })
+                .Method(100663334, "Dispose", (self, args) => Native.Call(*Native.Slot(self, "_disposable"), "Dispose"))
+                .Method(100663335, "<.ctor>b__3_2", (self, args) => { *(bool*)Native.Slot(self, "_canPress") = false; })
+                .Method(100663336, "<.ctor>b__3_3", (self, args) => { *(bool*)Native.Slot(self, "_canPress") = true; });
+            Lambdas(pressed, 100663338, "<>9", "<>9__3_0", "<>9__3_1")
+                .Method(100663339, "<.ctor>b__3_0", null)
+                .Method(100663340, "<.ctor>b__3_1", null);
+
+            // The timeout is kept by no field, and no timer runs.
+            shortInputReleasedPredicate = Native.Define(Assembly, Namespace, "ShortInputReleasedPredicate", "_shortInputPressed", "_disposable");
+            NativeClass display = shortInputReleasedPredicate.Nested("<>c__DisplayClass2_0", "timeSpan", "<>4__this")
+                .Method(100663359, ".ctor", (self, args) => { })
+                .Method(100663360, "<.ctor>b__1", (self, args) => Game.Box(((IntervalData*)args[0])->Ticks <= *(long*)Native.Slot(self, "timeSpan")))
+                .Method(100663361, "<.ctor>b__3", (self, args) => { *(bool*)Native.Slot(*Native.Slot(self, "<>4__this"), "_shortInputPressed") = false; })
+                .Method(100663362, "<.ctor>b__4", (self, args) => { *(bool*)Native.Slot(*Native.Slot(self, "<>4__this"), "_shortInputPressed") = true; });
+            NativeClass lambdas = Lambdas(shortInputReleasedPredicate, 100663364, "<>9", "<>9__2_0", "<>9__2_2")
+                .Method(100663365, "<.ctor>b__2_0", (self, args) => Game.Box(((IntervalData*)args[0])->Previous && !((IntervalData*)args[0])->Current))
+                .Method(100663366, "<.ctor>b__2_2", (self, args) => Game.NewUnit());
+            shortInputReleasedPredicate
+                .Method(100663355, ".ctor", (self, args) =>
+                {
+                    IntPtr closure = Native.Construct(display);
+                    *(long*)Native.Slot(closure, "timeSpan") = *(long*)args[0];
+                    *Native.Slot(closure, "<>4__this") = self;
+                    Native.InitClass(lambdas);
+                    IntPtr instance = lambdas.FindField("<>9").StaticValue;
+                    *Native.Slot(self, "_disposable") = Game.Subscribe(args[2], x =>
+                    {
+                        IntPtr data = Native.Unbox(x);
+                        if (Game.Bool(Native.Call(closure, "<.ctor>b__1", data)) && Game.Bool(Native.Call(instance, "<.ctor>b__2_0", data)))
+                            Native.Call(closure, "<.ctor>b__4", Native.Unbox(Native.Call(instance, "<.ctor>b__2_2", data)));
+                    });
+                })
+                .Method(100663356, "Test", (self, args) => Game.Box(*(bool*)Native.Slot(self, "_shortInputPressed")))
+                .Method(100663357, "Consume", (self, args) => { *(bool*)Native.Slot(self, "_shortInputPressed") = false; })
+                .Method(100663358, "Dispose", (self, args) => Native.Call(*Native.Slot(self, "_disposable"), "Dispose"));
         }
 
         private static void DefineInputEvents()
