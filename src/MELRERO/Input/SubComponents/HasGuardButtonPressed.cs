@@ -4,7 +4,8 @@ using ST.Input.SubComponents;
 namespace MELRERO.Input.SubComponents
 {
     /// <summary>
-    /// Nothing here assigns either property, so both start null.
+    /// Passes while the guard button is held: OnAwake makes the predicate over the memory that the caller hands in
+    /// through _inputMemory, and OnConditionCheck answers its Test.
     /// </summary>
     public class HasGuardButtonPressed : Arbor.BehaviourTree.Decorator
     {
@@ -18,6 +19,16 @@ namespace MELRERO.Input.SubComponents
         {
             get;
             set;
+        }
+
+        public override void OnAwake()
+        {
+            _inputPressingPredicate = new InputPressingPredicate(_inputMemory);
+        }
+
+        public override bool OnConditionCheck()
+        {
+            return _inputPressingPredicate.Test();
         }
     }
 }
