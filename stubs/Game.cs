@@ -112,6 +112,9 @@ namespace StandIn
             foreach (var observer in state.Observers.ToArray()) observer(interval);
         }
 
+        public static IntPtr Resolve(IntPtr container, string id) =>
+            Native.State<Dictionary<string, IntPtr>>(container).TryGetValue(id, out IntPtr bound) ? bound : throw new KeyNotFoundException($"Nothing is bound under the id '{id}'.");
+
         public static IntPtr[] Elements(IntPtr array) => Native.State<IntPtr[]>(array);
     }
 }

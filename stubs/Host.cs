@@ -24,6 +24,9 @@ namespace StandIn
 
         public static DiContainer NewDiContainer() => new DiContainer(Native.New(Game.DiContainer, new Dictionary<string, IntPtr>()));
 
+        public static void Bind(DiContainer container, string id, Il2CppSystem.Object value) =>
+            Native.State<Dictionary<string, IntPtr>>(container.Pointer)[id] = value.Pointer;
+
         public static SimpleInputControllerList NewSimpleInputControllerList() =>
             new SimpleInputControllerList(Native.New(Game.SimpleInputControllerList, new ControllerListState()));
 

@@ -14,6 +14,7 @@ namespace StandIn
         {
             DefineInputEvents();
             DefinePredicates();
+            DefineDecorators();
         }
 
         private static NativeClass pressingPredicate, shortInputReleasedPredicate;
@@ -84,6 +85,35 @@ namespace StandIn
                 .Method(100663356, "Test", (self, args) => Game.Box(*(bool*)Native.Slot(self, "_shortInputPressed")))
                 .Method(100663357, "Consume", (self, args) => { *(bool*)Native.Slot(self, "_shortInputPressed") = false; })
                 .Method(100663358, "Dispose", (self, args) => Native.Call(*Native.Slot(self, "_disposable"), "Dispose"));
+        }
+
+        /// <summary>The memory that the decorator's container binds under its inputTypeName.</summary>
+        private static IntPtr BoundMemory(IntPtr decorator) =>
+            Game.Resolve(*Native.Slot(decorator, "_diContainer"), Game.ToManaged(*Native.Slot(decorator, "inputTypeName")));
+
+        private static void DefineDecorators()
+        {
+            const string Namespace = "ST.Input.SubComponents";
+            NativeBody test = (self, args) => Native.Call(*Native.Slot(self, "_inputPressingPredicate"), "Test");
+            NativeBody dispose = (self, args) => Native.Call(*Native.Slot(self, "_inputPressingPredicate"), "Dispose");
+            Native.Define(Assembly, Namespace, "HasBeenPressingButton", "_diContainer", "inputType", "inputTypeName", "_inputPressingPredicate")
+                .Method(100663304, "OnAwake", (self, args) =>
+                {
+                    *Native.Slot(self, "_inputPressingPredicate") = Native.Construct(pressingPredicate, BoundMemory(self));
+                })
+                .Method(100663305, "OnConditionCheck", test)
+                .Method(100663306, "OnDestroy", dispose)
+                .Method(100663307, ".ctor", (self, args) => { });
+            Native.Define(Assembly, Namespace, "ShortInputReleased", "_diContainer", "inputType", "maxSeconds", "inputTypeName", "_inputPressingPredicate")
+                .Method(100663350, "OnAwake", (self, args) =>
+                {
+                    long maxTicks = TimeSpan.FromSeconds(*(float*)Native.Slot(self, "maxSeconds")).Ticks;
+                    *Native.Slot(self, "_inputPressingPredicate") = Native.Construct(shortInputReleasedPredicate, (IntPtr)(&maxTicks), (IntPtr)(&maxTicks), BoundMemory(self));
+                })
+                .Method(100663351, "OnEnd", (self, args) => Native.Call(*Native.Slot(self, "_inputPressingPredicate"), "Consume"))
+                .Method(100663352, "OnConditionCheck", test)
+                .Method(100663353, "OnDestroy", dispose)
+                .Method(100663354, ".ctor", (self, args) => { });
         }
 
         private static void DefineInputEvents()
