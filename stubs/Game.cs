@@ -40,6 +40,15 @@ namespace StandIn
         public readonly List<Action<IntPtr>> Observers = new List<Action<IntPtr>>();
     }
 
+    internal sealed class ActionState
+    {
+        public ActionState(string name) { Name = name; }
+
+        public string Name { get; }
+
+        public readonly List<Action<bool>> Observers = new List<Action<bool>>();
+    }
+
     internal sealed class ControllerListState
     {
         public bool Active;
@@ -51,6 +60,7 @@ namespace StandIn
     {
         public static readonly NativeClass String, Exception, TimeoutException, Array, Boolean, Unit, TimeInterval, CallbackContext;
         public static readonly NativeClass DiContainer, SimpleInputControllerList, Decorator, Subscription, RawInputMemory;
+        public static readonly NativeClass Dictionary, CompositeDisposable, InputActionAsset, InputAction;
 
         static Game()
         {
@@ -72,6 +82,17 @@ namespace StandIn
             Subscription = Native.Define("UniRx.dll", "UniRx", "Subscription")
                 .Method(0, "Dispose", (self, args) => { Native.State<SubscriptionState>(self).Dispose(); });
             RawInputMemory = Native.Define("ST.Input.Domain.dll", "ST.Input.Domain.InputMemorySystem", "RawInputMemory");
+            Dictionary = Native.Define("mscorlib.dll", "System.Collections.Generic", "Dictionary`2");
+            CompositeDisposable = Native.Define("UniRx.dll", "UniRx", "CompositeDisposable")
+                .Method(0, "Add", (self, args) => { Native.State<List<IntPtr>>(self).Add(args[0]); })
+                .Method(0, "Dispose", (self, args) =>
+                {
+                    var disposables = Native.State<List<IntPtr>>(self);
+                    foreach (IntPtr disposable in disposables.ToArray()) Native.Call(disposable, "Dispose");
+                    disposables.Clear();
+                });
+            InputActionAsset = Native.Define("Unity.InputSystem.dll", "UnityEngine.InputSystem", "InputActionAsset");
+            InputAction = Native.Define("Unity.InputSystem.dll", "UnityEngine.InputSystem", "InputAction");
             SubComponentNatives.Define();
         }
 
@@ -112,8 +133,38 @@ namespace StandIn
             foreach (var observer in state.Observers.ToArray()) observer(interval);
         }
 
+        /// <summary>The entries of a string-keyed dictionary, or the bindings of a DiContainer by id.</summary>
+        public static Dictionary<string, IntPtr> Entries(IntPtr table) => Native.State<Dictionary<string, IntPtr>>(table);
+
+        public static IntPtr NewDictionary() => Native.New(Dictionary, new Dictionary<string, IntPtr>());
+
+        public static IntPtr NewCompositeDisposable() => Native.New(CompositeDisposable, new List<IntPtr>());
+
+        public static IntPtr NewSimpleInputControllerList() => Native.New(SimpleInputControllerList, new ControllerListState());
+
+        public static IntPtr NewCallbackContext() => Native.Box(CallbackContext, 0L);
+
+        public static IntPtr NewInputActionAsset(IEnumerable<string> actionNames) =>
+            Native.New(InputActionAsset, actionNames.Select(name => Native.New(InputAction, new ActionState(name))).ToArray());
+
+        public static IntPtr[] Actions(IntPtr asset) => Native.State<IntPtr[]>(asset);
+
+        /// <summary>A press (true) or a release (false) of the action reaches the observer.</summary>
+        public static IntPtr SubscribeAction(IntPtr action, Action<bool> observer)
+        {
+            var state = Native.State<ActionState>(action);
+            state.Observers.Add(observer);
+            return NewSubscription(() => state.Observers.Remove(observer));
+        }
+
+        public static void Trigger(IntPtr asset, string actionName, bool pressed)
+        {
+            var state = Actions(asset).Select(Native.State<ActionState>).Single(action => action.Name == actionName);
+            foreach (var observer in state.Observers.ToArray()) observer(pressed);
+        }
+
         public static IntPtr Resolve(IntPtr container, string id) =>
-            Native.State<Dictionary<string, IntPtr>>(container).TryGetValue(id, out IntPtr bound) ? bound : throw new KeyNotFoundException($"Nothing is bound under the id '{id}'.");
+            Entries(container).TryGetValue(id, out IntPtr bound) ? bound : throw new KeyNotFoundException($"Nothing is bound under the id '{id}'.");
 
         public static IntPtr[] Elements(IntPtr array) => Native.State<IntPtr[]>(array);
     }

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using ST.Input.Domain.InputMemorySystem;
 using ST.Input.Domain.UseCase;
 using UniRx;
+using UnityEngine.InputSystem;
 using Zenject;
 
 namespace StandIn
@@ -19,16 +20,23 @@ namespace StandIn
         public static TimeInterval<Pair<bool>> NewTimeInterval(bool previous, bool current, TimeSpan interval) =>
             new TimeInterval<Pair<bool>>(Native.Box(Game.TimeInterval, new IntervalData { Previous = previous, Current = current, Ticks = interval.Ticks }));
 
+        public static InputActionAsset NewInputActionAsset(params string[] actionNames) => new InputActionAsset(Game.NewInputActionAsset(actionNames));
+
+        public static void Press(InputActionAsset asset, string actionName) => Game.Trigger(asset.Pointer, actionName, true);
+
+        public static void Release(InputActionAsset asset, string actionName) => Game.Trigger(asset.Pointer, actionName, false);
+
+        public static InputAction.CallbackContext NewCallbackContext() => new InputAction.CallbackContext(Game.NewCallbackContext());
+
         public static Il2CppSystem.TimeoutException NewTimeoutException() =>
             new Il2CppSystem.TimeoutException(Native.New(Game.TimeoutException, "The operation has timed out."));
 
         public static DiContainer NewDiContainer() => new DiContainer(Native.New(Game.DiContainer, new Dictionary<string, IntPtr>()));
 
         public static void Bind(DiContainer container, string id, Il2CppSystem.Object value) =>
-            Native.State<Dictionary<string, IntPtr>>(container.Pointer)[id] = value.Pointer;
+            Game.Entries(container.Pointer)[id] = value.Pointer;
 
-        public static SimpleInputControllerList NewSimpleInputControllerList() =>
-            new SimpleInputControllerList(Native.New(Game.SimpleInputControllerList, new ControllerListState()));
+        public static SimpleInputControllerList NewSimpleInputControllerList() => new SimpleInputControllerList(Game.NewSimpleInputControllerList());
 
         public static bool IsActive(SimpleInputControllerList list) => Native.State<ControllerListState>(list.Pointer).Active;
 

@@ -15,6 +15,7 @@ namespace StandIn
             DefineInputEvents();
             DefinePredicates();
             DefineDecorators();
+            DefineStorage();
         }
 
         private static NativeClass pressingPredicate, shortInputReleasedPredicate;
@@ -142,6 +143,67 @@ namespace StandIn
                     IntPtr container = args[0];
                     var created = Game.Elements(*Native.Slot(self, "inputEventsFactories")).Select(factory => Native.Call(factory, "Create", container));
                     return Native.Construct(composite, Game.NewArray(Game.Elements(*Native.Slot(self, "inputEvents")).Concat(created)));
+                });
+        }
+
+        private static void DefineStorage()
+        {
+            const string HeldOrReleased = "Method_Internal_Void_CallbackContext_PDM_";
+            NativeBody PassToList(string list, string method) => (self, args) => Native.Call(*Native.Slot(self, list), method);
+            NativeBody ForEachSubList(string method) => (self, args) =>
+            {
+                foreach (IntPtr list in Game.Entries(*Native.Slot(self, "_inputControllerLists")).Values) Native.Call(list, method);
+                return IntPtr.Zero;
+            };
+            NativeBody ListNamed(string lists) => (self, args) =>
+                Game.Entries(*Native.Slot(self, lists)).TryGetValue(Game.ToManaged(args[0]), out IntPtr list) ? list : IntPtr.Zero;
+
+            NativeClass storage = Native.Define(Assembly, "ST.Input.SubComponents", "InputDataStorage",
+                "inputControllers", "mainInputControllers", "_inputControllerLists", "_mainInputControllerLists", "_compositeDisposable");
+            NativeClass display = storage.Nested("<>c__DisplayClass5_0", "overrideInputControllerList", "inputAction", "baseInputControllerList")
+                .Method(100663320, ".ctor", (self, args) => { })
+                .Method(100663321, HeldOrReleased + "0", PassToList("baseInputControllerList", "CallHeldButtonEvent"))
+                .Method(100663322, HeldOrReleased + "1", PassToList("baseInputControllerList", "CallReleasedButtonEvent"))
+                .Method(100663323, "<.ctor>b__3", PassToList("baseInputControllerList", "Activate"))
+                .Method(100663324, "<.ctor>b__4", PassToList("baseInputControllerList", "Deactivate"))
+                .Method(100663325, HeldOrReleased + "2", PassToList("overrideInputControllerList", "CallHeldButtonEvent"))
+                .Method(100663326, HeldOrReleased + "3", PassToList("overrideInputControllerList", "CallReleasedButtonEvent"))
+                .Method(100663327, "<.ctor>b__7", PassToList("overrideInputControllerList", "Activate"))
+                .Method(100663328, "<.ctor>b__8", PassToList("overrideInputControllerList", "Deactivate"))
+                .Method(100663329, "<.ctor>b__9", null)
+                .Method(100663330, "<.ctor>b__10", null);
+            storage
+                .Method(100663311, ".ctor", (self, args) =>
+                {
+                    *Native.Slot(self, "_inputControllerLists") = Game.NewDictionary();
+                    *Native.Slot(self, "_mainInputControllerLists") = Game.NewDictionary();
+                    *Native.Slot(self, "_compositeDisposable") = Game.NewCompositeDisposable();
+                    foreach (IntPtr action in Game.Actions(args[0])) Native.Call(self, "Method_Private_Void_InputAction_0", action);
+                })
+                .Method(100663312, "GetSubInputEvents", null)
+                .Method(100663313, "GetSubInputEvents", ListNamed("_inputControllerLists"))
+                .Method(100663314, "GetMainInputEvents", null)
+                .Method(100663315, "GetMainInputEvents", ListNamed("_mainInputControllerLists"))
+                .Method(100663316, "ST.Input.Domain.Interface.ISubInputContainer.Disable", ForEachSubList("Deactivate"))
+                .Method(100663317, "ST.Input.Domain.Interface.ISubInputContainer.Enable", ForEachSubList("Activate"))
+                .Method(100663318, "Dispose", (self, args) => Native.Call(*Native.Slot(self, "_compositeDisposable"), "Dispose"))
+                .Method(100663319, "Method_Private_Void_InputAction_0", (self, args) =>
+                {
+                    IntPtr action = args[0], closure = Native.Construct(display);
+                    IntPtr baseList = Game.NewSimpleInputControllerList(), overrideList = Game.NewSimpleInputControllerList();
+                    *Native.Slot(closure, "inputAction") = action;
+                    *Native.Slot(closure, "baseInputControllerList") = baseList;
+                    *Native.Slot(closure, "overrideInputControllerList") = overrideList;
+                    string name = Native.State<ActionState>(action).Name;
+                    Game.Entries(*Native.Slot(self, "_mainInputControllerLists"))[name] = baseList;
+                    Game.Entries(*Native.Slot(self, "_inputControllerLists"))[name] = overrideList;
+                    IntPtr subscription = Game.SubscribeAction(action, pressed =>
+                    {
+                        IntPtr context = Native.Unbox(Game.NewCallbackContext());
+                        Native.Call(closure, HeldOrReleased + (pressed ? "0" : "1"), context);
+                        Native.Call(closure, HeldOrReleased + (pressed ? "2" : "3"), context);
+                    });
+                    Native.Call(*Native.Slot(self, "_compositeDisposable"), "Add", subscription);
                 });
         }
     }
