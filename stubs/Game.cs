@@ -59,7 +59,7 @@ namespace StandIn
     internal static unsafe class Game
     {
         public static readonly NativeClass String, Exception, TimeoutException, Array, Boolean, Unit, TimeInterval, CallbackContext;
-        public static readonly NativeClass DiContainer, SimpleInputControllerList, Decorator, Subscription, RawInputMemory;
+        public static readonly NativeClass DiContainer, SimpleInputControllerList, Subscription, RawInputMemory;
         public static readonly NativeClass Dictionary, CompositeDisposable, InputActionAsset, InputAction;
 
         static Game()
@@ -73,7 +73,7 @@ namespace StandIn
             TimeInterval = Native.Define("UniRx.dll", "UniRx", "TimeInterval`1");
             CallbackContext = Native.Define("Unity.InputSystem.dll", "UnityEngine.InputSystem", "InputAction/CallbackContext");
             DiContainer = Native.Define("Zenject.dll", "Zenject", "DiContainer");
-            Decorator = Native.Define("Arbor.dll", "Arbor.BehaviourTree", "Decorator");
+            Native.Define("Arbor.dll", "Arbor.BehaviourTree", "Decorator");
             SimpleInputControllerList = Native.Define("ST.Input.Domain.dll", "ST.Input.Domain.UseCase", "SimpleInputControllerList")
                 .Method(0, "Activate", (self, args) => { Native.State<ControllerListState>(self).Active = true; })
                 .Method(0, "Deactivate", (self, args) => { Native.State<ControllerListState>(self).Active = false; })
@@ -117,11 +117,13 @@ namespace StandIn
         public static IntPtr NewSubscription(Action undo) => Native.New(Subscription, new SubscriptionState(undo));
 
         /// <summary>Each push hands the observer a boxed TimeInterval: previous, current and the time since the last push.</summary>
-        public static IntPtr Subscribe(IntPtr memory, Action<IntPtr> observer)
+        public static IntPtr Subscribe(IntPtr memory, Action<IntPtr> observer) => Observe(Native.State<MemoryState>(memory).Observers, observer);
+
+        /// <summary>A subscription whose Dispose takes the observer off again.</summary>
+        private static IntPtr Observe<T>(List<T> observers, T observer)
         {
-            var state = Native.State<MemoryState>(memory);
-            state.Observers.Add(observer);
-            return NewSubscription(() => state.Observers.Remove(observer));
+            observers.Add(observer);
+            return NewSubscription(() => observers.Remove(observer));
         }
 
         public static void Push(IntPtr memory, bool pressed, long ticks)
@@ -150,12 +152,7 @@ namespace StandIn
         public static IntPtr[] Actions(IntPtr asset) => Native.State<IntPtr[]>(asset);
 
         /// <summary>A press (true) or a release (false) of the action reaches the observer.</summary>
-        public static IntPtr SubscribeAction(IntPtr action, Action<bool> observer)
-        {
-            var state = Native.State<ActionState>(action);
-            state.Observers.Add(observer);
-            return NewSubscription(() => state.Observers.Remove(observer));
-        }
+        public static IntPtr SubscribeAction(IntPtr action, Action<bool> observer) => Observe(Native.State<ActionState>(action).Observers, observer);
 
         public static void Trigger(IntPtr asset, string actionName, bool pressed)
         {
