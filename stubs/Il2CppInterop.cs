@@ -10,9 +10,7 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
     public sealed class CallerCount : Attribute
     {
-        public CallerCount(int count) { Count = count; }
-
-        public int Count { get; }
+        public CallerCount(int count) { }
     }
 
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
@@ -29,9 +27,7 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct)]
     public sealed class ObfuscatedName : Attribute
     {
-        public ObfuscatedName(string obfuscatedName) { ObfuscatedNameValue = obfuscatedName; }
-
-        public string ObfuscatedNameValue { get; }
+        public ObfuscatedName(string obfuscatedName) { }
     }
 }
 
