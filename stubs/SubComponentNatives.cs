@@ -8,7 +8,7 @@ namespace StandIn
 {
     internal static unsafe class SubComponentNatives
     {
-        private const string Assembly = "ST.Inputs.SubComponents.dll";
+        private const string Assembly = "ST.Inputs.SubComponents.dll", Namespace = "ST.Input.SubComponents";
 
         internal static void Define()
         {
@@ -20,6 +20,9 @@ namespace StandIn
 
         private static NativeClass pressingPredicate, shortInputReleasedPredicate;
 
+        /// <summary>A body that calls the method of the given name on the object in the given field.</summary>
+        private static NativeBody CallOn(string field, string method) => (self, args) => Native.Call(*Native.Slot(self, field), method);
+
         private static NativeClass Lambdas(NativeClass declaringClass, int token, params string[] statics)
         {
             NativeClass lambdas = declaringClass.Nested("<>c").Statics(statics).Method(token, ".ctor", (self, args) => { });
@@ -29,14 +32,13 @@ namespace StandIn
 
         private static void DefinePredicates()
         {
-            const string Namespace = "ST.Input.SubComponents";
             pressingPredicate = Native.Define(Assembly, Namespace, "InputPressingPredicate", "_disposable", "_isPressing")
                 .Method(100663341, ".ctor", (self, args) =>
                 {
                     *Native.Slot(self, "_disposable") = Game.Subscribe(args[0], x => Native.Call(self, "<.ctor>b__2_0", (IntPtr)(&Game.Interval(x)->Current)));
                 })
                 .Method(100663342, "Test", (self, args) => Game.Box(*(bool*)Native.Slot(self, "_isPressing")))
-                .Method(100663343, "Dispose", (self, args) => Native.Call(*Native.Slot(self, "_disposable"), "Dispose"))
+                .Method(100663343, "Dispose", CallOn("_disposable", "Dispose"))
                 .Method(100663344, "<.ctor>b__2_0", (self, args) => { *(bool*)Native.Slot(self, "_isPressing") = *(bool*)args[0]; });
 
             // The seconds are kept by no field, and no timer runs.
@@ -51,7 +53,7 @@ namespace StandIn
                 })
                 .Method(100663332, "Test", (self, args) => Game.Box(*(bool*)Native.Slot(self, "_canPress")))
                 .Method(100663333, "ConsumePress", (self, args) => { *(bool*)Native.Slot(self, "_canPress") = false; })
-                .Method(100663334, "Dispose", (self, args) => Native.Call(*Native.Slot(self, "_disposable"), "Dispose"))
+                .Method(100663334, "Dispose", CallOn("_disposable", "Dispose"))
                 .Method(100663335, "<.ctor>b__3_2", (self, args) => { *(bool*)Native.Slot(self, "_canPress") = false; })
                 .Method(100663336, "<.ctor>b__3_3", (self, args) => { *(bool*)Native.Slot(self, "_canPress") = true; });
             Lambdas(pressed, 100663338, "<>9", "<>9__3_0", "<>9__3_1")
@@ -85,7 +87,7 @@ namespace StandIn
                 })
                 .Method(100663356, "Test", (self, args) => Game.Box(*(bool*)Native.Slot(self, "_shortInputPressed")))
                 .Method(100663357, "Consume", (self, args) => { *(bool*)Native.Slot(self, "_shortInputPressed") = false; })
-                .Method(100663358, "Dispose", (self, args) => Native.Call(*Native.Slot(self, "_disposable"), "Dispose"));
+                .Method(100663358, "Dispose", CallOn("_disposable", "Dispose"));
         }
 
         /// <summary>The memory that the decorator's container binds under its inputTypeName.</summary>
@@ -94,9 +96,7 @@ namespace StandIn
 
         private static void DefineDecorators()
         {
-            const string Namespace = "ST.Input.SubComponents";
-            NativeBody test = (self, args) => Native.Call(*Native.Slot(self, "_inputPressingPredicate"), "Test");
-            NativeBody dispose = (self, args) => Native.Call(*Native.Slot(self, "_inputPressingPredicate"), "Dispose");
+            NativeBody test = CallOn("_inputPressingPredicate", "Test"), dispose = CallOn("_inputPressingPredicate", "Dispose");
             Native.Define(Assembly, Namespace, "HasBeenPressingButton", "_diContainer", "inputType", "inputTypeName", "_inputPressingPredicate")
                 .Method(100663304, "OnAwake", (self, args) =>
                 {
@@ -111,7 +111,7 @@ namespace StandIn
                     long maxTicks = TimeSpan.FromSeconds(*(float*)Native.Slot(self, "maxSeconds")).Ticks;
                     *Native.Slot(self, "_inputPressingPredicate") = Native.Construct(shortInputReleasedPredicate, (IntPtr)(&maxTicks), (IntPtr)(&maxTicks), BoundMemory(self));
                 })
-                .Method(100663351, "OnEnd", (self, args) => Native.Call(*Native.Slot(self, "_inputPressingPredicate"), "Consume"))
+                .Method(100663351, "OnEnd", CallOn("_inputPressingPredicate", "Consume"))
                 .Method(100663352, "OnConditionCheck", test)
                 .Method(100663353, "OnDestroy", dispose)
                 .Method(100663354, ".ctor", (self, args) => { });
@@ -149,7 +149,6 @@ namespace StandIn
         private static void DefineStorage()
         {
             const string HeldOrReleased = "Method_Internal_Void_CallbackContext_PDM_";
-            NativeBody PassToList(string list, string method) => (self, args) => Native.Call(*Native.Slot(self, list), method);
             NativeBody ForEachSubList(string method) => (self, args) =>
             {
                 foreach (IntPtr list in Game.Entries(*Native.Slot(self, "_inputControllerLists")).Values) Native.Call(list, method);
@@ -158,18 +157,18 @@ namespace StandIn
             NativeBody ListNamed(string lists) => (self, args) =>
                 Game.Entries(*Native.Slot(self, lists)).TryGetValue(Game.ToManaged(args[0]), out IntPtr list) ? list : IntPtr.Zero;
 
-            NativeClass storage = Native.Define(Assembly, "ST.Input.SubComponents", "InputDataStorage",
+            NativeClass storage = Native.Define(Assembly, Namespace, "InputDataStorage",
                 "inputControllers", "mainInputControllers", "_inputControllerLists", "_mainInputControllerLists", "_compositeDisposable");
             NativeClass display = storage.Nested("<>c__DisplayClass5_0", "overrideInputControllerList", "inputAction", "baseInputControllerList")
                 .Method(100663320, ".ctor", (self, args) => { })
-                .Method(100663321, HeldOrReleased + "0", PassToList("baseInputControllerList", "CallHeldButtonEvent"))
-                .Method(100663322, HeldOrReleased + "1", PassToList("baseInputControllerList", "CallReleasedButtonEvent"))
-                .Method(100663323, "<.ctor>b__3", PassToList("baseInputControllerList", "Activate"))
-                .Method(100663324, "<.ctor>b__4", PassToList("baseInputControllerList", "Deactivate"))
-                .Method(100663325, HeldOrReleased + "2", PassToList("overrideInputControllerList", "CallHeldButtonEvent"))
-                .Method(100663326, HeldOrReleased + "3", PassToList("overrideInputControllerList", "CallReleasedButtonEvent"))
-                .Method(100663327, "<.ctor>b__7", PassToList("overrideInputControllerList", "Activate"))
-                .Method(100663328, "<.ctor>b__8", PassToList("overrideInputControllerList", "Deactivate"))
+                .Method(100663321, HeldOrReleased + "0", CallOn("baseInputControllerList", "CallHeldButtonEvent"))
+                .Method(100663322, HeldOrReleased + "1", CallOn("baseInputControllerList", "CallReleasedButtonEvent"))
+                .Method(100663323, "<.ctor>b__3", CallOn("baseInputControllerList", "Activate"))
+                .Method(100663324, "<.ctor>b__4", CallOn("baseInputControllerList", "Deactivate"))
+                .Method(100663325, HeldOrReleased + "2", CallOn("overrideInputControllerList", "CallHeldButtonEvent"))
+                .Method(100663326, HeldOrReleased + "3", CallOn("overrideInputControllerList", "CallReleasedButtonEvent"))
+                .Method(100663327, "<.ctor>b__7", CallOn("overrideInputControllerList", "Activate"))
+                .Method(100663328, "<.ctor>b__8", CallOn("overrideInputControllerList", "Deactivate"))
                 .Method(100663329, "<.ctor>b__9", null)
                 .Method(100663330, "<.ctor>b__10", null);
             storage
@@ -186,7 +185,7 @@ namespace StandIn
                 .Method(100663315, "GetMainInputEvents", ListNamed("_mainInputControllerLists"))
                 .Method(100663316, "ST.Input.Domain.Interface.ISubInputContainer.Disable", ForEachSubList("Deactivate"))
                 .Method(100663317, "ST.Input.Domain.Interface.ISubInputContainer.Enable", ForEachSubList("Activate"))
-                .Method(100663318, "Dispose", (self, args) => Native.Call(*Native.Slot(self, "_compositeDisposable"), "Dispose"))
+                .Method(100663318, "Dispose", CallOn("_compositeDisposable", "Dispose"))
                 .Method(100663319, "Method_Private_Void_InputAction_0", (self, args) =>
                 {
                     IntPtr action = args[0], closure = Native.Construct(display);
