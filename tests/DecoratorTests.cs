@@ -17,11 +17,7 @@ namespace Tests
             var decorator = new HasBeenPressingButton { _diContainer = container, inputTypeName = "Jump" };
 
             decorator.OnAwake();
-            Assert.False(decorator.OnConditionCheck());
-            Host.Push(memory, true, TimeSpan.FromSeconds(1));
-            Assert.True(decorator.OnConditionCheck());
-            Host.Push(memory, false, TimeSpan.FromSeconds(2));
-            Assert.False(decorator.OnConditionCheck());
+            PredicateTests.AssertFollowsAPressAndRelease(memory, decorator.OnConditionCheck);
 
             decorator.OnDestroy();
             Host.Push(memory, true, TimeSpan.FromSeconds(3));
@@ -55,11 +51,7 @@ namespace Tests
             var decorator = new HasGuardButtonPressed { _inputMemory = memory };
 
             decorator.OnAwake();
-            Assert.False(decorator.OnConditionCheck());
-            Host.Push(memory, true, TimeSpan.FromSeconds(1));
-            Assert.True(decorator.OnConditionCheck());
-            Host.Push(memory, false, TimeSpan.FromSeconds(2));
-            Assert.False(decorator.OnConditionCheck());
+            PredicateTests.AssertFollowsAPressAndRelease(memory, decorator.OnConditionCheck);
         }
     }
 }

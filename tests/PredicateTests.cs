@@ -9,17 +9,22 @@ namespace Tests
     {
         private static Il2CppSystem.TimeSpan Seconds(double seconds) => new Il2CppSystem.TimeSpan { _ticks = TimeSpan.FromSeconds(seconds).Ticks };
 
+        /// <summary>The condition is false, true after a press at 1s, and false again after a release at 2s.</summary>
+        internal static void AssertFollowsAPressAndRelease(ST.Input.Domain.InputMemorySystem.RawInputMemory memory, Func<bool> condition)
+        {
+            Assert.False(condition());
+            Host.Push(memory, true, TimeSpan.FromSeconds(1));
+            Assert.True(condition());
+            Host.Push(memory, false, TimeSpan.FromSeconds(2));
+            Assert.False(condition());
+        }
+
         [Fact]
         public void PressingPredicateFollowsThePushesUntilDisposed()
         {
             var memory = Host.NewRawInputMemory();
             var predicate = new InputPressingPredicate(memory);
-            Assert.False(predicate.Test());
-
-            Host.Push(memory, true, TimeSpan.FromSeconds(1));
-            Assert.True(predicate.Test());
-            Host.Push(memory, false, TimeSpan.FromSeconds(2));
-            Assert.False(predicate.Test());
+            AssertFollowsAPressAndRelease(memory, predicate.Test);
 
             predicate.Dispose();
             Host.Push(memory, true, TimeSpan.FromSeconds(3));
