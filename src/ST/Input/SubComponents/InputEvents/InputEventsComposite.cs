@@ -73,8 +73,8 @@ namespace ST.Input.SubComponents.InputEvents
         }
 
         /// <summary>
-        /// Copies the managed array into a native reference array, which serves as the sequence for
-        /// the constructor above; no arguments yields an empty bundle.
+        /// Copies the managed array into a native reference array and hands it to the array
+        /// constructor above; no arguments yields an empty bundle.
         /// </summary>
         public InputEventsComposite(params IInputEvents[] inputEvents)
             : this(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<IInputEvents>(inputEvents))
