@@ -54,7 +54,6 @@ namespace ST.Input.SubComponents
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 888746, XrefRangeEnd = 888802, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe InputDataStorage(InputActionAsset inputActionAsset) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputDataStorage>.NativeClassPtr))
         {
-            IntPtr intPtr;
             // The runtime takes arguments as an array of pointers, one slot per parameter. A
             // reference-type argument goes in as the native object pointer itself.
             // Il2CppObjectBaseToPtr is used rather than the NotNull variant, so a null asset is
@@ -66,8 +65,8 @@ namespace ST.Input.SubComponents
             // Any exception thrown on the native side comes back through the out pointer rather
             // than unwinding. The next line turns it into a managed exception, so it must follow
             // the invoke directly and must not be dropped.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDataStorage.NativeMethodInfoPtr__ctor_Public_Void_InputActionAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(InputDataStorage.NativeMethodInfoPtr__ctor_Public_Void_InputActionAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -77,18 +76,16 @@ namespace ST.Input.SubComponents
             // Throws at once if this wrapper no longer points at a native object, before a native
             // string is built for the argument.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
             void** param = stackalloc void*[1]
             {
                 (void*)IL2CPP.ManagedStringToIl2Cpp(inputName),
             };
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDataStorage.NativeMethodInfoPtr_GetSubInputEvents_Public_Virtual_Final_New_IAddInputEvents_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(InputDataStorage.NativeMethodInfoPtr_GetSubInputEvents_Public_Virtual_Final_New_IAddInputEvents_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             ST.Input.Domain.Interface.IAddInputEvents result;
             // A zero pointer means the native method returned null. Wrapping zero would produce a
             // wrapper that fails on first use, so null is returned instead.
-            if (intPtr2 == (IntPtr)0)
+            if (returnValue == IntPtr.Zero)
             {
                 result = null;
             }
@@ -97,7 +94,7 @@ namespace ST.Input.SubComponents
                 // A fresh wrapper is made on each call. Two calls for the same name can therefore
                 // give distinct managed objects over one native object, so compare results by
                 // their native pointer, not by reference.
-                result = new ST.Input.Domain.Interface.IAddInputEvents(intPtr3);
+                result = new ST.Input.Domain.Interface.IAddInputEvents(returnValue);
             }
             return result;
         }
@@ -107,22 +104,20 @@ namespace ST.Input.SubComponents
         public virtual unsafe ST.Input.Domain.Interface.IAddInputEvents GetMainInputEvents(string inputTypeName)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
             void** param = stackalloc void*[1]
             {
                 (void*)IL2CPP.ManagedStringToIl2Cpp(inputTypeName),
             };
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDataStorage.NativeMethodInfoPtr_GetMainInputEvents_Public_Virtual_Final_New_IAddInputEvents_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(InputDataStorage.NativeMethodInfoPtr_GetMainInputEvents_Public_Virtual_Final_New_IAddInputEvents_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             ST.Input.Domain.Interface.IAddInputEvents result;
-            if (intPtr2 == (IntPtr)0)
+            if (returnValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new ST.Input.Domain.Interface.IAddInputEvents(intPtr3);
+                result = new ST.Input.Domain.Interface.IAddInputEvents(returnValue);
             }
             return result;
         }
@@ -132,10 +127,8 @@ namespace ST.Input.SubComponents
         public virtual unsafe void ST_Input_Domain_Interface_ISubInputContainer_Disable()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            void** param = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDataStorage.NativeMethodInfoPtr_ST_Input_Domain_Interface_ISubInputContainer_Disable_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(InputDataStorage.NativeMethodInfoPtr_ST_Input_Domain_Interface_ISubInputContainer_Disable_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -143,10 +136,8 @@ namespace ST.Input.SubComponents
         public virtual unsafe void ST_Input_Domain_Interface_ISubInputContainer_Enable()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            void** param = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDataStorage.NativeMethodInfoPtr_ST_Input_Domain_Interface_ISubInputContainer_Enable_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(InputDataStorage.NativeMethodInfoPtr_ST_Input_Domain_Interface_ISubInputContainer_Enable_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -154,10 +145,8 @@ namespace ST.Input.SubComponents
         public virtual unsafe void Dispose()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            void** param = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDataStorage.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(InputDataStorage.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -165,13 +154,12 @@ namespace ST.Input.SubComponents
         public unsafe void Method_Private_Void_InputAction_0(UnityEngine.InputSystem.InputAction inputAction)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
             void** param = stackalloc void*[1]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(inputAction),
             };
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDataStorage.NativeMethodInfoPtr_Method_Private_Void_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(InputDataStorage.NativeMethodInfoPtr_Method_Private_Void_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static InputDataStorage()
@@ -227,7 +215,7 @@ namespace ST.Input.SubComponents
                 Il2CppSystem.Collections.Generic.Dictionary<ST.Input.Domain.UseCase.InputType, ST.Input.Domain.UseCase.SimpleInputControllerList> result;
                 // Zero stored in the field means the native dictionary is null. It is returned as
                 // null rather than wrapped.
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -258,7 +246,7 @@ namespace ST.Input.SubComponents
                 IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr_mainInputControllers));
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 Il2CppSystem.Collections.Generic.Dictionary<ST.Input.Domain.UseCase.InputType, ST.Input.Domain.UseCase.SimpleInputControllerList> result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -287,7 +275,7 @@ namespace ST.Input.SubComponents
                 IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr__inputControllerLists));
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 Il2CppSystem.Collections.Generic.Dictionary<string, ST.Input.Domain.UseCase.SimpleInputControllerList> result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -315,7 +303,7 @@ namespace ST.Input.SubComponents
                 IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr__mainInputControllerLists));
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 Il2CppSystem.Collections.Generic.Dictionary<string, ST.Input.Domain.UseCase.SimpleInputControllerList> result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -344,7 +332,7 @@ namespace ST.Input.SubComponents
                 IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr__compositeDisposable));
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 UniRx.CompositeDisposable result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -399,10 +387,8 @@ namespace ST.Input.SubComponents
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass5_0() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputDataStorage.__c__DisplayClass5_0>.NativeClassPtr))
             {
-                IntPtr intPtr;
-                void** param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDataStorage.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(InputDataStorage.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -410,13 +396,12 @@ namespace ST.Input.SubComponents
             public unsafe void Method_Internal_Void_CallbackContext_PDM_0(UnityEngine.InputSystem.InputAction.CallbackContext context)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
                 void** param = stackalloc void*[1]
                 {
                     (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context)),
                 };
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDataStorage.__c__DisplayClass5_0.NativeMethodInfoPtr_Method_Internal_Void_CallbackContext_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(InputDataStorage.__c__DisplayClass5_0.NativeMethodInfoPtr_Method_Internal_Void_CallbackContext_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -424,13 +409,12 @@ namespace ST.Input.SubComponents
             public unsafe void Method_Internal_Void_CallbackContext_PDM_1(UnityEngine.InputSystem.InputAction.CallbackContext context)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
                 void** param = stackalloc void*[1]
                 {
                     (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context)),
                 };
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDataStorage.__c__DisplayClass5_0.NativeMethodInfoPtr_Method_Internal_Void_CallbackContext_PDM_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(InputDataStorage.__c__DisplayClass5_0.NativeMethodInfoPtr_Method_Internal_Void_CallbackContext_PDM_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -438,10 +422,8 @@ namespace ST.Input.SubComponents
             public unsafe void __ctor_b__3()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                void** param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDataStorage.__c__DisplayClass5_0.NativeMethodInfoPtr___ctor_b__3_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(InputDataStorage.__c__DisplayClass5_0.NativeMethodInfoPtr___ctor_b__3_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -449,10 +431,8 @@ namespace ST.Input.SubComponents
             public unsafe void __ctor_b__4()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                void** param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDataStorage.__c__DisplayClass5_0.NativeMethodInfoPtr___ctor_b__4_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(InputDataStorage.__c__DisplayClass5_0.NativeMethodInfoPtr___ctor_b__4_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -460,13 +440,12 @@ namespace ST.Input.SubComponents
             public unsafe void Method_Internal_Void_CallbackContext_PDM_2(UnityEngine.InputSystem.InputAction.CallbackContext context)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
                 void** param = stackalloc void*[1]
                 {
                     (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context)),
                 };
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDataStorage.__c__DisplayClass5_0.NativeMethodInfoPtr_Method_Internal_Void_CallbackContext_PDM_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(InputDataStorage.__c__DisplayClass5_0.NativeMethodInfoPtr_Method_Internal_Void_CallbackContext_PDM_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -474,13 +453,12 @@ namespace ST.Input.SubComponents
             public unsafe void Method_Internal_Void_CallbackContext_PDM_3(UnityEngine.InputSystem.InputAction.CallbackContext context)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
                 void** param = stackalloc void*[1]
                 {
                     (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context)),
                 };
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDataStorage.__c__DisplayClass5_0.NativeMethodInfoPtr_Method_Internal_Void_CallbackContext_PDM_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(InputDataStorage.__c__DisplayClass5_0.NativeMethodInfoPtr_Method_Internal_Void_CallbackContext_PDM_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -488,10 +466,8 @@ namespace ST.Input.SubComponents
             public unsafe void __ctor_b__7()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                void** param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDataStorage.__c__DisplayClass5_0.NativeMethodInfoPtr___ctor_b__7_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(InputDataStorage.__c__DisplayClass5_0.NativeMethodInfoPtr___ctor_b__7_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -499,10 +475,8 @@ namespace ST.Input.SubComponents
             public unsafe void __ctor_b__8()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                void** param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputDataStorage.__c__DisplayClass5_0.NativeMethodInfoPtr___ctor_b__8_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(InputDataStorage.__c__DisplayClass5_0.NativeMethodInfoPtr___ctor_b__8_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             static __c__DisplayClass5_0()
@@ -550,7 +524,7 @@ namespace ST.Input.SubComponents
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.__c__DisplayClass5_0.NativeFieldInfoPtr_overrideInputControllerList));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     ST.Input.Domain.UseCase.SimpleInputControllerList result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -578,7 +552,7 @@ namespace ST.Input.SubComponents
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.__c__DisplayClass5_0.NativeFieldInfoPtr_inputAction));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     UnityEngine.InputSystem.InputAction result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -606,7 +580,7 @@ namespace ST.Input.SubComponents
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.__c__DisplayClass5_0.NativeFieldInfoPtr_baseInputControllerList));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     ST.Input.Domain.UseCase.SimpleInputControllerList result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
