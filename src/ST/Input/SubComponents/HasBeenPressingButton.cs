@@ -23,26 +23,22 @@ public class HasBeenPressingButton : Decorator
 	{
 		// Throws early if this wrapper has no native object, before anything is invoked.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
-		IntPtr* intPtr = null;
 		// The native virtual method is resolved on the object itself, so a native override runs
 		// instead of the base one.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAwake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAwake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 		// A native exception is rethrown as a managed one before any result is used.
-		Il2CppException.RaiseExceptionIfNecessary(exc);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
     public unsafe override bool OnConditionCheck()
     {
 	    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-	    IntPtr exc = default(IntPtr);
-	    IntPtr* intPtr = null;
-	    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnConditionCheck_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
-	    Il2CppException.RaiseExceptionIfNecessary(exc);
+	    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnConditionCheck_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+	    Il2CppException.RaiseExceptionIfNecessary(exception);
 	    // The native runtime returns value types boxed, so the bool is read by unboxing the
 	    // result.
-	    return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
+	    return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
     
     [CallerCount(0)]
@@ -50,22 +46,18 @@ public class HasBeenPressingButton : Decorator
     public unsafe void OnDestroy()
     {
 	    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-	    IntPtr exc = default(IntPtr);
-	    IntPtr* intPtr = null;
 	    // Private and non-virtual, so the method pointer is invoked directly with no virtual
 	    // lookup.
-	    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
-	    Il2CppException.RaiseExceptionIfNecessary(exc);
+	    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+	    Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe HasBeenPressingButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HasBeenPressingButton>.NativeClassPtr))
     {
-	    IntPtr exc = default(IntPtr);
-	    IntPtr* intPtr = null;
-	    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
-	    Il2CppException.RaiseExceptionIfNecessary(exc);
+	    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+	    Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
 	/// <summary>

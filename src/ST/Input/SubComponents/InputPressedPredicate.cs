@@ -50,8 +50,7 @@ public class InputPressedPredicate : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		// Test takes no arguments, so a null argument array is passed.
-		nint* ptr = null;
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Test_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Test_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// A native exception is reported through the out pointer rather than thrown, so it must be
 		// rethrown here before the result is read.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -66,10 +65,9 @@ public class InputPressedPredicate : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
-		nint* ptr = null;
 		// The native method returns nothing, so the returned pointer is discarded and only the
 		// exception is checked.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConsumePress_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConsumePress_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -79,10 +77,9 @@ public class InputPressedPredicate : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
-		nint* ptr = null;
 		// Disposal happens natively; this wrapper keeps its pointer afterwards, and calls on it
 		// after disposal still reach the native object.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -200,8 +197,7 @@ public class InputPressedPredicate : Il2CppSystem.Object
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			nint exception;
-			nint* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -228,7 +224,7 @@ public class InputPressedPredicate : Il2CppSystem.Object
 				nint value;
 				// Static fields are copied out through the runtime into a local pointer-sized
 				// slot.
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
 				// A zero value means the field is unset and is returned as null.
 				return value == 0 ? null : new InputPressedPredicate.__c(value);
 			}
@@ -243,7 +239,7 @@ public class InputPressedPredicate : Il2CppSystem.Object
 			get
 			{
 				nint value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__3_0, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__3_0, &value);
 				return value == 0 ? null : new Il2CppSystem.Func<bool, bool>(value);
 			}
 			set
@@ -257,7 +253,7 @@ public class InputPressedPredicate : Il2CppSystem.Object
 			get
 			{
 				nint value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__3_1, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__3_1, &value);
 				return value == 0 ? null : new Il2CppSystem.Func<bool, UniRx.Unit>(value);
 			}
 			set
