@@ -28,14 +28,13 @@ namespace ST.Input.SubComponents
         public unsafe ShortInputReleasedPredicate(Il2CppSystem.TimeSpan timeSpan, Il2CppSystem.TimeSpan timeout, ST.Input.Domain.InputMemorySystem.RawInputMemory memory)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShortInputReleasedPredicate>.NativeClassPtr))
         {
-            IntPtr intPtr = default(IntPtr);
             // The two TimeSpans are value types, so their slots hold pointers to the values.
-            IntPtr* intPtr2 = stackalloc IntPtr[3];
-            *intPtr2 = (IntPtr)(&timeSpan);
-            intPtr2[1] = (IntPtr)(&timeout);
-            intPtr2[2] = IL2CPP.Il2CppObjectBaseToPtr(memory);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TimeSpan_TimeSpan_RawInputMemory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr* args = stackalloc IntPtr[3];
+            *args = (IntPtr)(&timeSpan);
+            args[1] = (IntPtr)(&timeout);
+            args[2] = IL2CPP.Il2CppObjectBaseToPtr(memory);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TimeSpan_TimeSpan_RawInputMemory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(2)]
@@ -45,13 +44,12 @@ namespace ST.Input.SubComponents
             // The discarded result still fails fast when this wrapper holds no native object,
             // before anything is invoked.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
             // The method takes no parameters, so the argument array is null; a native exception
-            // comes back through intPtr.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Test_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            // comes back through exception.
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Test_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
             // This must run before the result is read: when the native call throws, the returned
             // pointer is not a valid boxed value and unboxing it would read bad memory.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns its bool boxed, so the value is read from the unboxed data.
             return *(bool*)IL2CPP.il2cpp_object_unbox(value);
         }
@@ -61,9 +59,8 @@ namespace ST.Input.SubComponents
         public unsafe void Consume()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Consume_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Consume_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -71,9 +68,8 @@ namespace ST.Input.SubComponents
         public virtual unsafe void Dispose()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static ShortInputReleasedPredicate()
@@ -107,12 +103,12 @@ namespace ST.Input.SubComponents
                 // The field address is the native object pointer plus the field offset, e.g.
                 // object at 0x1000 with offset 0x10 reads the bool at 0x1010. Nothing runs on the
                 // native side, so no native getter logic applies.
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__shortInputPressed));
-                return *(bool*)(void*)value;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__shortInputPressed));
+                return *(bool*)fieldAddress;
             }
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__shortInputPressed)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__shortInputPressed)) = value;
             }
         }
 
@@ -120,20 +116,20 @@ namespace ST.Input.SubComponents
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__disposable));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__disposable));
+                IntPtr objectPointer = *(IntPtr*)fieldAddress;
                 // A zero pointer maps to null; otherwise every read builds a fresh wrapper, so two
                 // reads need not be the same managed reference.
-                return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.IDisposable(intPtr2);
+                return (objectPointer == IntPtr.Zero) ? null : new Il2CppSystem.IDisposable(objectPointer);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields must be stored through the GC write barrier so the collector
                 // sees the new reference; a plain pointer store could leave the referenced object
                 // untracked. Il2CppObjectBaseToPtr, not the NotNull form, lets a null value clear
                 // the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__disposable)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__disposable)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -157,9 +153,8 @@ namespace ST.Input.SubComponents
             public unsafe __c__DisplayClass2_0()
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr))
             {
-                IntPtr intPtr = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [CallerCount(0)]
@@ -167,12 +162,11 @@ namespace ST.Input.SubComponents
             public unsafe bool __ctor_b__1(global::UniRx.TimeInterval<UniRx.Pair<bool>> x)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
                 // One stack slot holds the single argument pointer for the call.
-                IntPtr* intPtr2 = stackalloc IntPtr[1];
-                *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__1_Internal_Boolean_TimeInterval_1_Pair_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__1_Internal_Boolean_TimeInterval_1_Pair_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(value);
             }
 
@@ -180,11 +174,10 @@ namespace ST.Input.SubComponents
             public unsafe void __ctor_b__3(Il2CppSystem.TimeoutException e)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
-                IntPtr* intPtr2 = stackalloc IntPtr[1];
-                *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(e);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__3_Internal_Void_TimeoutException_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(e);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__3_Internal_Void_TimeoutException_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             static __c__DisplayClass2_0()
@@ -210,14 +203,14 @@ namespace ST.Input.SubComponents
             {
                 get
                 {
-                    IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeSpan));
+                    IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeSpan));
                     // TimeSpan is a value type, so the getter returns a copy and the setter writes
                     // straight into the native object with no write barrier.
-                    return *(Il2CppSystem.TimeSpan*)(void*)value;
+                    return *(Il2CppSystem.TimeSpan*)fieldAddress;
                 }
                 set
                 {
-                    *(Il2CppSystem.TimeSpan*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeSpan)) = value;
+                    *(Il2CppSystem.TimeSpan*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeSpan)) = value;
                 }
             }
 
@@ -225,16 +218,16 @@ namespace ST.Input.SubComponents
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    return (intPtr2 == IntPtr.Zero) ? null : new ShortInputReleasedPredicate(intPtr2);
+                    IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    IntPtr objectPointer = *(IntPtr*)fieldAddress;
+                    return (objectPointer == IntPtr.Zero) ? null : new ShortInputReleasedPredicate(objectPointer);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Stored through the write barrier for the same reason as _disposable; passing
                     // null clears the back reference.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
@@ -260,9 +253,8 @@ namespace ST.Input.SubComponents
             public unsafe __c()
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
             {
-                IntPtr intPtr = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [CallerCount(0)]
@@ -270,11 +262,10 @@ namespace ST.Input.SubComponents
             public unsafe bool __ctor_b__2_0(global::UniRx.TimeInterval<UniRx.Pair<bool>> x)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
-                IntPtr* intPtr2 = stackalloc IntPtr[1];
-                *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__2_0_Internal_Boolean_TimeInterval_1_Pair_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__2_0_Internal_Boolean_TimeInterval_1_Pair_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(value);
             }
 
@@ -283,11 +274,10 @@ namespace ST.Input.SubComponents
             public unsafe Unit __ctor_b__2_2(global::UniRx.TimeInterval<UniRx.Pair<bool>> x)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
-                IntPtr* intPtr2 = stackalloc IntPtr[1];
-                *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__2_2_Internal_Unit_TimeInterval_1_Pair_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__2_2_Internal_Unit_TimeInterval_1_Pair_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Unit comes back boxed and is read from the unboxed data, as with the bool
                 // results.
                 return *(Unit*)IL2CPP.il2cpp_object_unbox(value);
@@ -314,7 +304,7 @@ namespace ST.Input.SubComponents
             {
                 get
                 {
-                    IntPtr value = default(IntPtr);
+                    IntPtr value;
                     // The static field is read into a local; a zero pointer comes back as null.
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
                     return (value == IntPtr.Zero) ? null : new __c(value);
@@ -330,7 +320,7 @@ namespace ST.Input.SubComponents
             {
                 get
                 {
-                    IntPtr value = default(IntPtr);
+                    IntPtr value;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__2_0, &value);
                     return (value == IntPtr.Zero) ? null : new Il2CppSystem.Func<global::UniRx.TimeInterval<UniRx.Pair<bool>>, bool>(value);
                 }
@@ -344,7 +334,7 @@ namespace ST.Input.SubComponents
             {
                 get
                 {
-                    IntPtr value = default(IntPtr);
+                    IntPtr value;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__2_2, &value);
                     return (value == IntPtr.Zero) ? null : new Il2CppSystem.Func<global::UniRx.TimeInterval<UniRx.Pair<bool>>, Unit>(value);
                 }
