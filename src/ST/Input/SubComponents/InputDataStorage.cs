@@ -210,8 +210,8 @@ namespace ST.Input.SubComponents
             {
                 // The field address is the object pointer plus the runtime-reported offset. The
                 // offset is fetched on every access rather than cached.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr_inputControllers));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr_inputControllers));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppSystem.Collections.Generic.Dictionary<ST.Input.Domain.UseCase.InputType, ST.Input.Domain.UseCase.SimpleInputControllerList> result;
                 // Zero stored in the field means the native dictionary is null. It is returned as
                 // null rather than wrapped.
@@ -231,7 +231,7 @@ namespace ST.Input.SubComponents
                 // The write must go through the GC write barrier so the native collector records
                 // the new reference. A plain store could let the collector miss it. Passing null
                 // stores zero and clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr_inputControllers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr_inputControllers)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -243,8 +243,8 @@ namespace ST.Input.SubComponents
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr_mainInputControllers));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr_mainInputControllers));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppSystem.Collections.Generic.Dictionary<ST.Input.Domain.UseCase.InputType, ST.Input.Domain.UseCase.SimpleInputControllerList> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -259,7 +259,7 @@ namespace ST.Input.SubComponents
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr_mainInputControllers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr_mainInputControllers)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -272,8 +272,8 @@ namespace ST.Input.SubComponents
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr__inputControllerLists));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr__inputControllerLists));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppSystem.Collections.Generic.Dictionary<string, ST.Input.Domain.UseCase.SimpleInputControllerList> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -288,7 +288,7 @@ namespace ST.Input.SubComponents
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr__inputControllerLists)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr__inputControllerLists)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -300,8 +300,8 @@ namespace ST.Input.SubComponents
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr__mainInputControllerLists));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr__mainInputControllerLists));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppSystem.Collections.Generic.Dictionary<string, ST.Input.Domain.UseCase.SimpleInputControllerList> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -316,7 +316,7 @@ namespace ST.Input.SubComponents
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr__mainInputControllerLists)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr__mainInputControllerLists)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -329,8 +329,8 @@ namespace ST.Input.SubComponents
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr__compositeDisposable));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr__compositeDisposable));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 UniRx.CompositeDisposable result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -345,7 +345,7 @@ namespace ST.Input.SubComponents
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr__compositeDisposable)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.NativeFieldInfoPtr__compositeDisposable)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -521,8 +521,8 @@ namespace ST.Input.SubComponents
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.__c__DisplayClass5_0.NativeFieldInfoPtr_overrideInputControllerList));
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.__c__DisplayClass5_0.NativeFieldInfoPtr_overrideInputControllerList));
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
                     ST.Input.Domain.UseCase.SimpleInputControllerList result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -537,7 +537,7 @@ namespace ST.Input.SubComponents
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.__c__DisplayClass5_0.NativeFieldInfoPtr_overrideInputControllerList)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.__c__DisplayClass5_0.NativeFieldInfoPtr_overrideInputControllerList)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -549,8 +549,8 @@ namespace ST.Input.SubComponents
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.__c__DisplayClass5_0.NativeFieldInfoPtr_inputAction));
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.__c__DisplayClass5_0.NativeFieldInfoPtr_inputAction));
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
                     UnityEngine.InputSystem.InputAction result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -565,7 +565,7 @@ namespace ST.Input.SubComponents
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.__c__DisplayClass5_0.NativeFieldInfoPtr_inputAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.__c__DisplayClass5_0.NativeFieldInfoPtr_inputAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -577,8 +577,8 @@ namespace ST.Input.SubComponents
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.__c__DisplayClass5_0.NativeFieldInfoPtr_baseInputControllerList));
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.__c__DisplayClass5_0.NativeFieldInfoPtr_baseInputControllerList));
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
                     ST.Input.Domain.UseCase.SimpleInputControllerList result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -593,7 +593,7 @@ namespace ST.Input.SubComponents
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.__c__DisplayClass5_0.NativeFieldInfoPtr_baseInputControllerList)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputDataStorage.__c__DisplayClass5_0.NativeFieldInfoPtr_baseInputControllerList)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
